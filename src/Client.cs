@@ -10,6 +10,7 @@ using Classes;
 using Integration.Fornecedores.Fenneren.srLogin;
 using Integration.Fornecedores.Fenneren.srWebService;
 using Microsoft.VisualBasic;
+using ROClientIDHeader = Integration.Fornecedores.Fenneren.srWebService.ROClientIDHeader;
 
 namespace Integration.Fornecedores.Fenneren
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using iTextSharp.text.pdf;
-using iTextSharp.text.pdf.parser;
 using iTextSharp.text;
 
 namespace Integration.Fornecedores.Fenneren

@@ -262,22 +262,6 @@ namespace Integration.Fornecedores.Fenneren.srLogin {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface LoginWSService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/LoginWSService/Login", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        Integration.Fornecedores.Fenneren.srLogin.LoginResponse Login(Integration.Fornecedores.Fenneren.srLogin.LoginRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/LoginWSService/LoginCli", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        Integration.Fornecedores.Fenneren.srLogin.LoginCliResponse LoginCli(Integration.Fornecedores.Fenneren.srLogin.LoginCliRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/LoginWSService/LoginDep", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        Integration.Fornecedores.Fenneren.srLogin.LoginDepResponse LoginDep(Integration.Fornecedores.Fenneren.srLogin.LoginDepRequest request);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface LoginWSServiceChannel : Integration.Fornecedores.Fenneren.srLogin.LoginWSService, System.ServiceModel.IClientChannel {
     }
     
