@@ -140,15 +140,15 @@ namespace Integration.Fornecedores.Fenneren
 
                 foreach (var pacote in umaCarta_Porte.Pacotes)
                 {
-                    if (pacote.Altura < maiorAltura)
+                    if (pacote.Altura > maiorAltura)
                     {
                         maiorAltura = pacote.Altura;
                     }
-                    if (pacote.Largura < maiorLargura)
+                    if (pacote.Largura > maiorLargura)
                     {
                         maiorLargura = pacote.Largura;
                     }
-                    if (pacote.Comprimento < maiorComprimento)
+                    if (pacote.Comprimento > maiorComprimento)
                     {
                         maiorComprimento = pacote.Comprimento;
                     }
