@@ -96,7 +96,7 @@ namespace Integration.Fornecedores.Fenneren.Stub
                 return new GrabaRecogemeResponse() { strCodOut = "" };
             string codigo = $"R{Recolhas.Count + 1:000000}";
             Recolhas.Add(codigo, request);
-            return new GrabaRecogemeResponse() { strCodOut = codigo, strCodAgeOriOut = request.strCodAgeCargo };
+            return new GrabaRecogemeResponse() { strCodOut = codigo };
         }
 
         /// <summary>
