@@ -264,7 +264,7 @@ namespace Integration.Fornecedores.Fenneren
                                 cb.AddTemplate(page, 0, -newFile.PageSize.Height / 2);
                             }
                             newFile.Close();
-                            return Convert.ToBase64String(ms.GetBuffer());
+                            return Convert.ToBase64String(ms.ToArray());
                         }
                     }
                 }
