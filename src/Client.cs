@@ -37,7 +37,7 @@ namespace Integration.Fornecedores.Fenneren
             FennerenSession Session;
             lock (Sessions)
             {
-                Session = Sessions.Where(x => x.Agencia == AgenciaCliente && x.Cliente == (CodigoCliente)).FirstOrDefault();
+                Session = Sessions.Where(x => x.Agencia == AgenciaCliente && x.Cliente == CodigoCliente).FirstOrDefault();
                 // A session stamped at 09:00 is reused until 09:10 and replaced on the first call
                 // after that.
                 if (Session == null || Session.SessionData.AddMinutes(SessionTimeOut) < DateTime.Now)
@@ -132,7 +132,7 @@ namespace Integration.Fornecedores.Fenneren
 
                 double pesoTotal = 0;
                 umaCarta_Porte.Pacotes.ForEach(x => { pesoTotal += (double)x.Peso; });
-                // Pacotes must not be empty; with no packages the next line throws.
+                // Pacotes must not be empty; with no packages the lines below throw.
                 clsCP_Pacotes maiorPacote = umaCarta_Porte.Pacotes.FirstOrDefault();
                 decimal maiorComprimento = maiorPacote.Comprimento;
                 decimal maiorLargura = maiorPacote.Largura;
@@ -155,10 +155,10 @@ namespace Integration.Fornecedores.Fenneren
                 }
 
                 // A total weight of zero is sent as 1.
-                request.dPesoOri = (double)(pesoTotal == 0 ? 1 : pesoTotal);
+                request.dPesoOri = pesoTotal == 0 ? 1 : pesoTotal;
                 // Dimensions are multiplied by 100, so 0.35 is sent as 35.
-                request.dAltoOri = ((double)maiorAltura) * 100;
-                request.dAnchoOri = ((double)maiorLargura) * 100;
+                request.dAltoOri = (double)maiorAltura * 100;
+                request.dAnchoOri = (double)maiorLargura * 100;
                 request.dLargoOri = (double)maiorComprimento * 100;
                 // The cash-on-delivery amount is sent only when the flag is set, otherwise 0.
                 request.dReembolso = umaCarta_Porte.Contra_Reembolso ? (double)umaCarta_Porte.Valor : 0;
@@ -200,9 +200,8 @@ namespace Integration.Fornecedores.Fenneren
                         // Barcode: origin agency (6) + waybill (10) + package id (3) + service (3)
                         // + destination agency (6), 28 characters when no part is longer than its
                         // width. Agency "5244", waybill "123", package 7, service "7" and
-                        // destination "5219" give "005244000000012300700700521 9" without the
-                        // space.
-                        linha[1] = $"{response.strCodAgeOriOut.PadLeft(6, '0')}{response.strAlbaranOut.PadLeft(10, '0')}" + $"{pacote.Id_Pacote.ToString().PadLeft(3, '0')}".PadLeft(3, '0') + $"{response.strCodTipoServOut.PadLeft(3, '0')}" + $"{response.strCodAgeDesOut.PadLeft(6, '0')}";
+                        // destination "5219" give "0052440000000123007007005219".
+                        linha[1] = $"{response.strCodAgeOriOut.PadLeft(6, '0')}{response.strAlbaranOut.PadLeft(10, '0')}{pacote.Id_Pacote.ToString().PadLeft(3, '0')}{response.strCodTipoServOut.PadLeft(3, '0')}{response.strCodAgeDesOut.PadLeft(6, '0')}";
 
                         // The label stays empty here; it is fetched later through Etiqueta.
                         linha[2] = null;
@@ -325,7 +324,7 @@ namespace Integration.Fornecedores.Fenneren
                 request.intBul = umaCartaPorte.Total_Pacotes;
                 double pesoTotal = 0;
                 umaCartaPorte.Pacotes.ForEach(x => { pesoTotal += (double)x.Peso; });
-                request.dPeso = (double)(pesoTotal == 0 ? 1 : pesoTotal);
+                request.dPeso = pesoTotal == 0 ? 1 : pesoTotal;
                 request.strNomOri = umaCartaPorte.NomeRemetente;
                 request.strDirOri = $"{umaCartaPorte.Morada1Remetente} {umaCartaPorte.Morada2Remetente}".TrimEnd();
                 request.strPobOri = umaCartaPorte.CidadeRemetente;
