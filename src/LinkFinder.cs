@@ -35,8 +35,7 @@ namespace Integration.Fornecedores.Fenneren
             foreach (Match imgWithSrcMatch in imgWithSrcMatches)
             {
                 var imgWithSrcGroupvalue = imgWithSrcMatch.Groups[1].Value;
-                LinkItem newItem;
-                newItem = new LinkItem();
+                LinkItem newItem = new LinkItem();
 
                 Match m = Regex.Match(imgWithSrcGroupvalue, "src=\\\"(.*?)\\\"",
                                                 RegexOptions.Singleline);
@@ -44,9 +43,8 @@ namespace Integration.Fornecedores.Fenneren
                     newItem.Href = m.Groups[1].Value;
 
                 // Remove inner tags from text
-                string t = Regex.Replace(imgWithSrcGroupvalue, @"\s*<.*?>\s*", "",
+                newItem.Text = Regex.Replace(imgWithSrcGroupvalue, @"\s*<.*?>\s*", "",
                 RegexOptions.Singleline);
-                newItem.Text = t;
 
                 list.Add(newItem);
             }
